@@ -1,0 +1,52 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+// The jobs share the folders beside the executable, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FZBuilder.Tests
+{
+    static class Helpers
+    {
+        /// <summary>The executable's folder, where the program writes tmp/ and init.fz.</summary>
+        public static readonly string AppDir = Path.GetDirectoryName(typeof(Main).Assembly.Location);
+
+        public static string Stubs
+        {
+            get
+            {
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                while (!Directory.Exists(Path.Combine(dir, "stubs")))
+                    dir = Path.GetDirectoryName(dir);
+                return Path.Combine(dir, "stubs");
+            }
+        }
+
+        public static Process Start(string file, string args, string workDir = null)
+        {
+            var info = new ProcessStartInfo(file, args) { UseShellExecute = false, WorkingDirectory = workDir ?? AppDir };
+            return Process.Start(info);
+        }
+
+        public static void Run(string file, string args, string workDir = null)
+        {
+            using (Process p = Start(file, args, workDir))
+            {
+                p.WaitForExit();
+                Assert.Equal(0, p.ExitCode);
+            }
+        }
+
+        /// <summary>Makes the folders that Main's load makes, and empties the one given.</summary>
+        public static string CleanDir(string relative)
+        {
+            Directory.CreateDirectory(Path.Combine(AppDir, "tmp", "Anim", "PreviewAnim"));
+            string dir = Path.Combine(AppDir, relative);
+            if (Directory.Exists(dir))
+                Directory.Delete(dir, true);
+            return dir;
+        }
+    }
+}
