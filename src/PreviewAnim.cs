@@ -20,7 +20,7 @@ namespace FZBuilder
                 using (WebClient wc = new WebClient())
                 {
                     wc.Headers.Add("user-agent", "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2; .NET CLR 1.0.3705;)");
-                    data = wc.DownloadString("https://api.github.com/repos/Ooggle/FlipperAnimationManager/releases/latest");
+                    data = wc.DownloadString(Properties.Settings.Default.ReleaseApiUrl + "/repos/Ooggle/FlipperAnimationManager/releases/latest");
 
                     JObject dyndata = JObject.Parse(data);
                     Console.WriteLine(dyndata["assets"][3]["browser_download_url"]?.ToString() ?? "");

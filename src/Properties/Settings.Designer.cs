@@ -12,5 +12,14 @@ namespace FZBuilder.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.github.com")]
+        public string ReleaseApiUrl {
+            get {
+                return ((string)(this["ReleaseApiUrl"]));
+            }
+        }
     }
 }
