@@ -39,13 +39,14 @@ namespace FZBuilder.Tests
             }
         }
 
-        /// <summary>Makes the folders that Main's load makes, and empties the one given.</summary>
+        /// <summary>Makes the folders that Main's load makes, and the one given anew, empty.</summary>
         public static string CleanDir(string relative)
         {
-            Directory.CreateDirectory(Path.Combine(AppDir, "tmp", "Anim", "PreviewAnim"));
             string dir = Path.Combine(AppDir, relative);
             if (Directory.Exists(dir))
                 Directory.Delete(dir, true);
+            Directory.CreateDirectory(Path.Combine(AppDir, "tmp", "Anim", "PreviewAnim"));
+            Directory.CreateDirectory(dir);
             return dir;
         }
     }

@@ -56,7 +56,7 @@ namespace FZBuilder.Tests
         public void ToolIsDownloadedAndUnpacked()
         {
             StartStandIns();
-            Directory.CreateDirectory(Helpers.CleanDir(Path.Combine("tmp", "Anim", "PreviewAnim")));
+            Helpers.CleanDir(Path.Combine("tmp", "Anim", "PreviewAnim"));
             new PreviewAnim().DownloadAndExtractTool();
             Assert.True(File.Exists(Path.Combine(PreviewDir, "SDL2.dll")));
             Assert.True(File.Exists(Path.Combine(PreviewDir, "PreviewAnim.exe")));
@@ -66,7 +66,7 @@ namespace FZBuilder.Tests
         [Fact]
         public void NothingIsAskedWhenToolIsThere()
         {
-            Directory.CreateDirectory(Helpers.CleanDir(Path.Combine("tmp", "Anim", "PreviewAnim")));
+            Helpers.CleanDir(Path.Combine("tmp", "Anim", "PreviewAnim"));
             File.WriteAllText(Path.Combine(PreviewDir, "SDL2.dll"), "");
             Properties.Settings.Default["ReleaseApiUrl"] = "http://127.0.0.1:1";
             new PreviewAnim().DownloadAndExtractTool();
@@ -77,7 +77,7 @@ namespace FZBuilder.Tests
         public void OkCopiesPathAndStartsTool()
         {
             StartStandIns();
-            Directory.CreateDirectory(Helpers.CleanDir(Path.Combine("tmp", "Anim", "PreviewAnim")));
+            Helpers.CleanDir(Path.Combine("tmp", "Anim", "PreviewAnim"));
             new PreviewAnim().DownloadAndExtractTool();
             using (var form = new FormDirectoryAnimPath())
             {
