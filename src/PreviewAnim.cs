@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Reflection;
+using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 
 namespace FZBuilder
@@ -31,13 +32,17 @@ namespace FZBuilder
                     if (!(Directory.Exists(@"C:\Program Files\7-Zip\")))
                     {
                         wc.DownloadFile(@"https://www.7-zip.org/a/7z2201-x64.exe", Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\7zip.exe");
-                        Process firmwareExeProcess = Process.Start(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\7zip.exe");
-                        firmwareExeProcess.WaitForExit();
+                        using (Process firmwareExeProcess = Process.Start(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\7zip.exe"))
+                            firmwareExeProcess.WaitForExit();
                         File.Delete(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\7zip.exe");
                     }
 
                     ExtractFiles("PrevAnim.zip");
-                    File.Delete(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\Anim\\PreviewAnim\\" + "PrevAnim" + ".zip");
+                    // Without 7-Zip in its folder, or when it fails, nothing is unpacked: the archive stays and the user is told.
+                    if (File.Exists(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\Anim\\PreviewAnim\\SDL2.dll"))
+                        File.Delete(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\Anim\\PreviewAnim\\" + "PrevAnim" + ".zip");
+                    else
+                        MessageBox.Show(string.Format(Main.res_man.GetString("anim_estrazione_fallita"), Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\Anim\\PreviewAnim\\" + "PrevAnim" + ".zip"));
                 }
             }
         }
@@ -60,6 +65,7 @@ namespace FZBuilder
                 };
                 p1.Start();
                 p1.WaitForExit();
+                p1.Dispose();
             }
         }
     }

@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 // The jobs share the folders beside the executable, so the tests run one at a time.
@@ -37,6 +39,26 @@ namespace FZBuilder.Tests
                 p.WaitForExit();
                 Assert.Equal(0, p.ExitCode);
             }
+        }
+
+        /// <summary>Runs action, closing each message box that it shows, and returns how many it showed.</summary>
+        public static int CloseMessageBoxes(Action action)
+        {
+            int shown = 0;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    {
+                        shown++;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
         }
 
         /// <summary>Makes the folders that Main's load makes, and the one given anew, empty.</summary>

@@ -64,6 +64,16 @@ namespace FZBuilder.Tests
         }
 
         [Fact]
+        public void ArchiveThatIsNotUnpackedIsKeptAndReported()
+        {
+            StartStandIns();
+            File.WriteAllText(Path.Combine(release, "asset4-windows.zip"), "not a zip");
+            Helpers.CleanDir(Path.Combine("tmp", "Anim", "PreviewAnim"));
+            Assert.Equal(1, Helpers.CloseMessageBoxes(() => new PreviewAnim().DownloadAndExtractTool()));
+            Assert.True(File.Exists(Path.Combine(PreviewDir, "PrevAnim.zip")));
+        }
+
+        [Fact]
         public void NothingIsAskedWhenToolIsThere()
         {
             Helpers.CleanDir(Path.Combine("tmp", "Anim", "PreviewAnim"));
@@ -91,5 +101,6 @@ namespace FZBuilder.Tests
                 Thread.Sleep(100);
             Assert.True(File.Exists(Path.Combine(PreviewDir, "ran.txt")));
         }
+
     }
 }
