@@ -102,5 +102,21 @@ namespace FZBuilder.Tests
             Assert.True(File.Exists(Path.Combine(PreviewDir, "ran.txt")));
         }
 
+        [Fact]
+        public void OkWithoutToolReportsAndCloses()
+        {
+            string dir = Helpers.CleanDir(Path.Combine("tmp", "Anim", "PreviewAnim"));
+            foreach (bool folderThere in new[] { true, false })
+            {
+                if (!folderThere)
+                    Directory.Delete(dir);
+                using (var form = new FormDirectoryAnimPath())
+                {
+                    form.Show();
+                    Assert.Equal(1, Helpers.CloseMessageBoxes(() => ((Button)form.Controls["btn_ok"]).PerformClick()));
+                    Assert.True(form.IsDisposed);
+                }
+            }
+        }
     }
 }
