@@ -30,10 +30,10 @@ namespace FZBuilder
             // Copied before launching so the path is ready to paste.
             Clipboard.SetText(tbox_path_anim.Text);
             string previewPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\" + "tmp" + @"\" + "Anim" + @"\" + "PreviewAnim" + @"\";
-            string[] pathAnimPreviewPath = Directory.Exists(previewPath) ? Directory.GetFiles(previewPath, "*.exe", SearchOption.TopDirectoryOnly) : new string[0];
+            string[] previewExeFiles = Directory.Exists(previewPath) ? Directory.GetFiles(previewPath, "*.exe", SearchOption.TopDirectoryOnly) : new string[0];
             // Runs the first .exe found; with none, tells the user where the tool is missing.
-            if (pathAnimPreviewPath.Length > 0)
-                System.Diagnostics.Process.Start(pathAnimPreviewPath[0]);
+            if (previewExeFiles.Length > 0)
+                System.Diagnostics.Process.Start(previewExeFiles[0]);
             else
                 MessageBox.Show(string.Format(Main.res_man.GetString("formdir_tool_mancante"), previewPath));
             this.Close();

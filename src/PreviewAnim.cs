@@ -23,17 +23,17 @@ namespace FZBuilder
                     wc.Headers.Add("user-agent", "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2; .NET CLR 1.0.3705;)");
                     data = wc.DownloadString(Properties.Settings.Default.ReleaseApiUrl + "/repos/Ooggle/FlipperAnimationManager/releases/latest");
 
-                    JObject dyndata = JObject.Parse(data);
-                    Console.WriteLine(dyndata["assets"][3]["browser_download_url"]?.ToString() ?? "");
-                    downloadUrl = dyndata["assets"][3]["browser_download_url"].ToString();
+                    JObject release = JObject.Parse(data);
+                    Console.WriteLine(release["assets"][3]["browser_download_url"]?.ToString() ?? "");
+                    downloadUrl = release["assets"][3]["browser_download_url"].ToString();
 
                     wc.DownloadFile(downloadUrl, Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\Anim\\PreviewAnim\\" + "PrevAnim" + ".zip");
 
                     if (!(Directory.Exists(@"C:\Program Files\7-Zip\")))
                     {
                         wc.DownloadFile(@"https://www.7-zip.org/a/7z2201-x64.exe", Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\7zip.exe");
-                        using (Process firmwareExeProcess = Process.Start(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\7zip.exe"))
-                            firmwareExeProcess.WaitForExit();
+                        using (Process installerProcess = Process.Start(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\7zip.exe"))
+                            installerProcess.WaitForExit();
                         File.Delete(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\7zip.exe");
                     }
 
