@@ -13,7 +13,7 @@ namespace FZBuilder
         public void DownloadAndExtractTool()
         {
             //PREVIEW ANIM
-            if (!(File.Exists(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\Anim\\PreviewAnim\\SDL2.dll")))
+            if (!File.Exists(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\Anim\\PreviewAnim\\SDL2.dll"))
             {
                 string downloadUrl;
                 string data;
@@ -29,7 +29,7 @@ namespace FZBuilder
 
                     wc.DownloadFile(downloadUrl, Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\Anim\\PreviewAnim\\" + "PrevAnim" + ".zip");
 
-                    if (!(Directory.Exists(@"C:\Program Files\7-Zip\")))
+                    if (!Directory.Exists(@"C:\Program Files\7-Zip\"))
                     {
                         wc.DownloadFile(@"https://www.7-zip.org/a/7z2201-x64.exe", Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\7zip.exe");
                         using (Process installerProcess = Process.Start(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\tmp\\7zip.exe"))
@@ -59,10 +59,6 @@ namespace FZBuilder
                 p1.StartInfo.FileName = @"C:\Program Files\7-Zip\7zg.exe";
                 p1.StartInfo.Arguments = "x \"" + folderName + "\\" + nome_file_da_estrarre + "\" -o\"" + folderName + "\"";
 
-                p1.EnableRaisingEvents = true;
-                p1.Exited += (sender_, e_) =>
-                {
-                };
                 p1.Start();
                 p1.WaitForExit();
                 p1.Dispose();
