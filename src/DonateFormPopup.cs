@@ -10,7 +10,7 @@ namespace FZBuilder
 {
     public partial class DonateFormPopup : Form
     {
-                public DonateFormPopup()
+        public DonateFormPopup()
         {
             InitializeComponent();
         }

@@ -10,7 +10,7 @@ namespace FZBuilder
 {
     public partial class FormDirectoryAnimPath : Form
     {
-                public FormDirectoryAnimPath()
+        public FormDirectoryAnimPath()
         {
             InitializeComponent();
         }
@@ -21,7 +21,7 @@ namespace FZBuilder
             label_intro.Text = Main.res_man.GetString("formdir_intro");
             // Always points at the FlipperZero variant's dolphin folder, whichever variant was
             // downloaded.
-            tbox_path_anim.Text = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\" + "tmp" + @"\" + "firmware" + @"\" +  "FlipperZero" + @"\" + "assets" + @"\" + "resources" + @"\" + "dolphin";
+            tbox_path_anim.Text = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\" + "tmp" + @"\" + "firmware" + @"\" + "FlipperZero" + @"\" + "assets" + @"\" + "resources" + @"\" + "dolphin";
         }
 
 
